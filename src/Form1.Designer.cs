@@ -822,7 +822,7 @@ namespace CSharp_VS2008__USB16Bit_SampleCode
             this.groupDIO1.Size = new System.Drawing.Size(296, 91);
             this.groupDIO1.TabIndex = 11;
             this.groupDIO1.TabStop = false;
-            this.groupDIO1.Text = "DIO0";
+            this.groupDIO1.Text = "DIO1";
             // 
             // RadioDIO1Out
             // 

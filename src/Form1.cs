@@ -81,8 +81,9 @@ namespace CSharp_VS2008__USB16Bit_SampleCode
           }
           catch
           {
-            // On any failure the bit has already been toggled, but false tells the caller to leave
-            // the button colour unchanged.
+            // On any failure the bit is toggled back, and false tells the caller to leave the
+            // button colour unchanged.
+            dio0Number ^= ((int)1 << portNumber);
             return false;
           }
 
@@ -238,6 +239,7 @@ namespace CSharp_VS2008__USB16Bit_SampleCode
           }
           catch
           {
+            dio1Number ^= ((int)1 << portNumber);
             return false;
           }
 
@@ -377,8 +379,9 @@ namespace CSharp_VS2008__USB16Bit_SampleCode
           if (RadioDIO0In.Checked == true)
           {
             serialPort1.Write("S" + numericUpDown3.Value + "R0"); //Read S?R0
-            // ReadExisting returns only what has already arrived. A reply of any other length than
-            // 9 is ignored until a later tick.
+            // ReadExisting returns only what has already arrived, so the module is given time to
+            // reply first. A reply of any other length than 9 is ignored.
+            System.Threading.Thread.Sleep(100);
             Buffer = serialPort1.ReadExisting();
 
             if (Buffer.Length == 9)
@@ -467,6 +470,7 @@ namespace CSharp_VS2008__USB16Bit_SampleCode
           if (RadioDIO1In.Checked == true)
           {
             serialPort1.Write("S" + numericUpDown3.Value + "R1"); //Read S?R1
+            System.Threading.Thread.Sleep(100);
             Buffer = serialPort1.ReadExisting();
 
             if (Buffer.Length == 9)
@@ -551,6 +555,7 @@ namespace CSharp_VS2008__USB16Bit_SampleCode
           // This is sent on every tick whatever the DIO settings are. The DIP number comes from
           // numericUpDown3 (0 to 14), so DIP 3 sends "S3AR".
           serialPort1.Write("S" + numericUpDown3.Value + "AR");  //Read S?AR
+          System.Threading.Thread.Sleep(100);
 
           Buffer = serialPort1.ReadExisting();
 
