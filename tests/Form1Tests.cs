@@ -70,9 +70,9 @@ namespace DeviceForm.Tests
           Call(handler, form, EventArgs.Empty);
         }
         //--------------------------------------------------------------
-        private void OpenPort()
+        private void OpenPort(params string[] options)
         {
-          StartModule("COM1");
+          StartModule("COM1", options);
           Click("comportStartButton_Click");
         }
         //--------------------------------------------------------------
@@ -143,10 +143,9 @@ namespace DeviceForm.Tests
         [Fact]
         public void ReadDioInputs()
         {
-          StartModule("COM1", "--dio0", "3a", "--dio1", "c5");
+          OpenPort("--dio0", "3a", "--dio1", "c5");
           Field<RadioButton>("RadioDIO0In").Checked = true;
           Field<RadioButton>("RadioDIO1In").Checked = true;
-          Click("comportStartButton_Click");
 
           Click("timer1_Tick");
 
@@ -160,8 +159,7 @@ namespace DeviceForm.Tests
         public void ReadAdChannels()
         {
           string[] values = Enumerable.Range(0, 16).Select(n => (n * 0x1011).ToString("x4")).ToArray();
-          StartModule("COM1", "--ad", string.Join(" ", values));
-          Click("comportStartButton_Click");
+          OpenPort("--ad", string.Join(" ", values));
 
           Click("timer1_Tick");
 
@@ -252,8 +250,7 @@ namespace DeviceForm.Tests
         {
           // A bank 1 click leaves its acknowledgement unread, so the next poll reads it together
           // with its own reply.
-          StartModule("COM1", "--dio0", "ff", "--ad", "1234");
-          Click("comportStartButton_Click");
+          OpenPort("--dio0", "ff", "--ad", "1234");
 
           Click("DIO10_Click");
           Click("timer1_Tick");
@@ -269,10 +266,9 @@ namespace DeviceForm.Tests
         [Fact]
         public void DipNumberGoesIntoEachCommand()
         {
-          StartModule("COM1");
+          OpenPort();
           Field<NumericUpDown>("numericUpDown3").Value = 12;
           Field<RadioButton>("RadioDIO1In").Checked = true;
-          Click("comportStartButton_Click");
 
           Click("DIO00_Click");
           Click("timer1_Tick");
