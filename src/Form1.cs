@@ -30,7 +30,15 @@ namespace CSharp_VS2008__USB16Bit_SampleCode
 
             serialPort1.BaudRate = int.Parse(Convert.ToString(comboBox1.Items[comboBox1.SelectedIndex]));
 
-            serialPort1.Open();
+            try
+            {
+              serialPort1.Open();
+            }
+            catch
+            {
+              // A port that does not exist or is in use stays closed, and the caption stays "Open".
+              return;
+            }
             comportStartButton.Text = "Close";
 
             // The poll timer runs only while the port is open, because every tick writes to the

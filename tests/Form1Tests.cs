@@ -106,10 +106,17 @@ namespace DeviceForm.Tests
         public void OpenAndCloseThePort()
         {
           StartModule("COM3");
-          Field<NumericUpDown>("numericUpDown1").Value = 3;
+          Field<NumericUpDown>("numericUpDown1").Value = 4;
           Field<ComboBox>("comboBox1").SelectedIndex = 3;
           SerialPort port = Field<SerialPort>("serialPort1");
 
+          // COM4 does not exist, so the port stays closed.
+          Click("comportStartButton_Click");
+          Assert.False(port.IsOpen);
+          Assert.Equal("Open", Field<Button>("comportStartButton").Text);
+          Assert.False(Field<System.Windows.Forms.Timer>("timer1").Enabled);
+
+          Field<NumericUpDown>("numericUpDown1").Value = 3;
           Click("comportStartButton_Click");
           Assert.True(port.IsOpen);
           Assert.Equal("COM3", port.PortName);
