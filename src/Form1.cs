@@ -600,7 +600,11 @@ namespace CSharp_VS2008__USB16Bit_SampleCode
         {
           // The handler does not test Checked, so it also runs when this button is being cleared.
           // Each range change therefore sends a command for the old selection and one for the new
-          // selection.
+          // selection. Nothing is sent while the port is closed.
+          if (serialPort1.IsOpen == false)
+          {
+            return;
+          }
           serialPort1.Write("S" + numericUpDown3.Value + "AG0"); //Set S?AG0
           // The acknowledgement is drained so that it is not taken as part of the next poll reply.
           serialPort1.ReadExisting();
@@ -608,18 +612,30 @@ namespace CSharp_VS2008__USB16Bit_SampleCode
         //--------------------------------------------------------------
         private void radioAD1_CheckedChanged(object sender, EventArgs e)
         {
+          if (serialPort1.IsOpen == false)
+          {
+            return;
+          }
           serialPort1.Write("S" + numericUpDown3.Value + "AG1"); //Set S?AG1
           serialPort1.ReadExisting();
         }
         //--------------------------------------------------------------
         private void radioAD2_CheckedChanged(object sender, EventArgs e)
         {
+          if (serialPort1.IsOpen == false)
+          {
+            return;
+          }
           serialPort1.Write("S" + numericUpDown3.Value + "AG2"); //Set S?AG2
           serialPort1.ReadExisting();
         }
         //--------------------------------------------------------------
         private void radioAD3_CheckedChanged(object sender, EventArgs e)
         {
+          if (serialPort1.IsOpen == false)
+          {
+            return;
+          }
           serialPort1.Write("S" + numericUpDown3.Value + "AG3"); //Set S?AG3
           serialPort1.ReadExisting();
         }
@@ -628,6 +644,10 @@ namespace CSharp_VS2008__USB16Bit_SampleCode
         {
           // The DA range codes are 00 to 03 and 05 to 07; no button sends 04. As with the AD
           // ranges, the handler also runs when the button is cleared.
+          if (serialPort1.IsOpen == false)
+          {
+            return;
+          }
           serialPort1.Write("S" + numericUpDown3.Value + "DG00");  //Set S?DG00
           serialPort1.ReadExisting();
 
@@ -635,36 +655,60 @@ namespace CSharp_VS2008__USB16Bit_SampleCode
         //--------------------------------------------------------------
         private void RadioDASet01_CheckedChanged(object sender, EventArgs e)
         {
+          if (serialPort1.IsOpen == false)
+          {
+            return;
+          }
           serialPort1.Write("S" + numericUpDown3.Value + "DG01");  //Set S?DG01
           serialPort1.ReadExisting();
         }
         //--------------------------------------------------------------
         private void RadioDASet02_CheckedChanged(object sender, EventArgs e)
         {
+          if (serialPort1.IsOpen == false)
+          {
+            return;
+          }
           serialPort1.Write("S" + numericUpDown3.Value + "DG02");  //Set S?DG02
           serialPort1.ReadExisting();
         }
         //--------------------------------------------------------------
         private void RadioDASet03_CheckedChanged(object sender, EventArgs e)
         {
+          if (serialPort1.IsOpen == false)
+          {
+            return;
+          }
           serialPort1.Write("S" + numericUpDown3.Value + "DG03");  //Set S?DG03
           serialPort1.ReadExisting();
         }
         //--------------------------------------------------------------
         private void RadioDASet05_CheckedChanged(object sender, EventArgs e)
         {
+          if (serialPort1.IsOpen == false)
+          {
+            return;
+          }
           serialPort1.Write("S" + numericUpDown3.Value + "DG05");  //Set S?DG05
           serialPort1.ReadExisting();
         }
         //--------------------------------------------------------------
         private void RadioDASet06_CheckedChanged(object sender, EventArgs e)
         {
+          if (serialPort1.IsOpen == false)
+          {
+            return;
+          }
           serialPort1.Write("S" + numericUpDown3.Value + "DG06");  //Set S?DG06
           serialPort1.ReadExisting();
         }
         //--------------------------------------------------------------
         private void RadioDASet07_CheckedChanged(object sender, EventArgs e)
         {
+          if (serialPort1.IsOpen == false)
+          {
+            return;
+          }
           serialPort1.Write("S" + numericUpDown3.Value + "DG07");  //Set S?DG07
           serialPort1.ReadExisting();
         }
@@ -672,42 +716,70 @@ namespace CSharp_VS2008__USB16Bit_SampleCode
         private void RadioDASet10_CheckedChanged(object sender, EventArgs e)
         {
           // Bank 1 range codes start at 10, mirroring bank 0's codes with a leading 1.
+          if (serialPort1.IsOpen == false)
+          {
+            return;
+          }
           serialPort1.Write("S" + numericUpDown3.Value + "DG10");  //Set S?DG10
           serialPort1.ReadExisting();
         }
         //--------------------------------------------------------------
         private void RadioDASet11_CheckedChanged(object sender, EventArgs e)
         {
+          if (serialPort1.IsOpen == false)
+          {
+            return;
+          }
           serialPort1.Write("S" + numericUpDown3.Value + "DG11");  //Set S?DG11
           serialPort1.ReadExisting();
         }
         //--------------------------------------------------------------
         private void RadioDASet12_CheckedChanged(object sender, EventArgs e)
         {
+          if (serialPort1.IsOpen == false)
+          {
+            return;
+          }
           serialPort1.Write("S" + numericUpDown3.Value + "DG12");  //Set S?DG12
           serialPort1.ReadExisting();
         }
         //--------------------------------------------------------------
         private void RadioDASet13_CheckedChanged(object sender, EventArgs e)
         {
+          if (serialPort1.IsOpen == false)
+          {
+            return;
+          }
           serialPort1.Write("S" + numericUpDown3.Value + "DG13");  //Set S?DG13
           serialPort1.ReadExisting();
         }
         //--------------------------------------------------------------
         private void RadioDASet15_CheckedChanged(object sender, EventArgs e)
         {
+          if (serialPort1.IsOpen == false)
+          {
+            return;
+          }
           serialPort1.Write("S" + numericUpDown3.Value + "DG15");  //Set S?DG15
           serialPort1.ReadExisting();
         }
         //--------------------------------------------------------------
         private void RadioDASet16_CheckedChanged(object sender, EventArgs e)
         {
+          if (serialPort1.IsOpen == false)
+          {
+            return;
+          }
           serialPort1.Write("S" + numericUpDown3.Value + "DG16");  //Set S?DG16
           serialPort1.ReadExisting();
         }
         //--------------------------------------------------------------
         private void RadioDASet17_CheckedChanged(object sender, EventArgs e)
         {
+          if (serialPort1.IsOpen == false)
+          {
+            return;
+          }
           serialPort1.Write("S" + numericUpDown3.Value + "DG17");  //Set S?DG17
           serialPort1.ReadExisting();
         }
@@ -719,6 +791,10 @@ namespace CSharp_VS2008__USB16Bit_SampleCode
           this.TextDASet0.Text = this.correctZero(Convert.ToString(this.trackDASet0.Value, 16));
           // The padded label text is sent as it is, so the label and the output level shown stay
           // the same value. For example, with DIP 3 this sends "S3D000ff".
+          if (serialPort1.IsOpen == false)
+          {
+            return;
+          }
           serialPort1.Write("S" + numericUpDown3.Value + "D0" + this.TextDASet0.Text);  //Set S?D0FFFF
           serialPort1.ReadExisting();
         }
@@ -727,6 +803,10 @@ namespace CSharp_VS2008__USB16Bit_SampleCode
         {
           // Same encoding as DA0, sent with the "D1" prefix.
           this.TextDASet1.Text = this.correctZero(Convert.ToString(this.trackDASet1.Value, 16));
+          if (serialPort1.IsOpen == false)
+          {
+            return;
+          }
           serialPort1.Write("S" + numericUpDown3.Value + "D1" + this.TextDASet1.Text);  //Set S?D1FFFF
           serialPort1.ReadExisting();
         }

@@ -235,13 +235,18 @@ namespace DeviceForm.Tests
         }
         //--------------------------------------------------------------
         [Fact]
-        public void DioClickWhileThePortIsClosedChangesNothing()
+        public void ChangesWhileThePortIsClosedSendNothing()
         {
           StartModule("COM1");
           Click("DIO00_Click");
           Click("DIO10_Click");
           Assert.Equal(Color.White, Colour("DIO00"));
           Assert.Equal(Color.White, Colour("DIO10"));
+          Field<RadioButton>("radioAD2").Checked = true;
+          Field<RadioButton>("RadioDASet02").Checked = true;
+          Field<TrackBar>("trackDASet0").Value = 0xff;
+          Click("trackDASet0_Scroll");
+          Assert.Equal("00ff", Field<Label>("TextDASet0").Text);
 
           Click("comportStartButton_Click");
           Click("DIO00_Click");
