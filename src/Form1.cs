@@ -382,6 +382,10 @@ namespace CSharp_VS2008__USB16Bit_SampleCode
           string Buffer;
           int DioRead;
 
+          // The click and range handlers do not wait for their acknowledgements, so whatever has
+          // arrived since the last tick is dropped and each poll reads only its own reply.
+          serialPort1.DiscardInBuffer();
+
           // A bank set to Output is not read back here. Its buttons keep the colours set by the
           // click handlers.
           if (RadioDIO0In.Checked == true)

@@ -258,21 +258,22 @@ namespace DeviceForm.Tests
         }
         //--------------------------------------------------------------
         [Fact]
-        public void RepliesOfTheWrongLengthAreIgnored()
+        public void AcknowledgementsDoNotSpoilTheNextPoll()
         {
-          // A bank 1 click leaves its acknowledgement unread, so the next poll reads it together
-          // with its own reply.
+          // A bank 1 click and a range change leave their acknowledgements unread; they have
+          // arrived by the time the timer ticks.
           OpenPort("--dio0", "ff", "--ad", "1234");
 
           Click("DIO10_Click");
+          Thread.Sleep(100);
           Click("timer1_Tick");
-          Assert.Equal("0x0000", Field<Label>("AD0").Text);
+          Assert.Equal("0x1234", Field<Label>("AD0").Text);
 
           Field<RadioButton>("RadioDIO0In").Checked = true;
-          Click("DIO11_Click");
+          Field<RadioButton>("radioAD1").Checked = true;
+          Thread.Sleep(100);
           Click("timer1_Tick");
-          Assert.Equal(Color.White, Colour("DIO00"));
-          Assert.Equal("0x1234", Field<Label>("AD0").Text);
+          Assert.Equal(Color.Red, Colour("DIO00"));
         }
         //--------------------------------------------------------------
         [Fact]
