@@ -567,7 +567,9 @@ namespace CSharp_VS2008__USB16Bit_SampleCode
           // This is sent on every tick whatever the DIO settings are. The DIP number comes from
           // numericUpDown3 (0 to 14), so DIP 3 sends "S3AR".
           serialPort1.Write("S" + numericUpDown3.Value + "AR");  //Read S?AR
-          System.Threading.Thread.Sleep(100);
+          // The module is given time to reply, plus the time the 100 characters of the reply take
+          // on the line at ten bits each, which is more than 100 ms at 9600 bps and below.
+          System.Threading.Thread.Sleep(100 + 100 * 10 * 1000 / serialPort1.BaudRate);
 
           Buffer = serialPort1.ReadExisting();
 

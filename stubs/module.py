@@ -4,17 +4,21 @@
 Serves the module's ASCII protocol on a pseudo-terminal and links COM<n> in the current folder
 to it, so that the program, started in the same folder, opens it as its COM port. It keeps the
 two DIO bank bytes, the sixteen AD values, the AD range and the DA ranges and levels, answers
-every command and prints each command with its answer on one line.
+every command once the answer's time on the line has passed (ten bits a character at the speed
+the program set) and prints each command with its answer on one line.
 """
 import argparse
 import os
 import re
 import signal
 import sys
+import termios
+import time
 import tty
 
 COMMAND = re.compile(r"S(1[0-4]|[0-9])(W([01])([0-9A-Fa-f]{2})|R([01])|AR|AG([0-9])|DG([0-9]{2})|D([01])([0-9A-Fa-f]{4}))")
 LONGEST = len("S14D0ffff")
+SPEEDS = {getattr(termios, "B%d" % n): n for n in (1200, 2400, 4800, 9600, 19200, 38400, 57600, 115200)}
 
 
 def hex_value(digits):
@@ -72,6 +76,7 @@ def main():
                     da_ranges[int(match.group(7)[0])] = int(match.group(7)[1])
                 else:
                     da_levels[int(match.group(8))] = hex_value(match.group(9))
+                time.sleep(len(answer) * 10 / SPEEDS[termios.tcgetattr(slave)[5]])
                 os.write(master, answer.encode())
                 print("S%d%s -> %s" % (dip, command, answer), flush=True)
     finally:

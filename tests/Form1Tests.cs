@@ -166,6 +166,8 @@ namespace DeviceForm.Tests
         public void ReadAdChannels()
         {
           string[] values = Enumerable.Range(0, 16).Select(n => (n * 0x1011).ToString("x4")).ToArray();
+          // At 4800 bps the hundred-character reply takes about 210 ms on the line.
+          Field<ComboBox>("comboBox1").SelectedIndex = 2;
           OpenPort("--ad", string.Join(" ", values));
 
           Click("timer1_Tick");
