@@ -28,15 +28,16 @@ namespace CSharp_VS2008__USB16Bit_SampleCode
             // numericUpDown1 has a minimum of 1, so the name is always "COM1" or higher.
             serialPort1.PortName = "COM" + Convert.ToString(numericUpDown1.Value);
 
-            serialPort1.BaudRate = int.Parse(Convert.ToString(comboBox1.Items[comboBox1.SelectedIndex]));
-
             try
             {
+              serialPort1.BaudRate = int.Parse(Convert.ToString(comboBox1.Items[comboBox1.SelectedIndex]));
+
               serialPort1.Open();
             }
             catch
             {
-              // A port that does not exist or is in use stays closed, and the caption stays "Open".
+              // A speed typed in rather than picked from the list, or a port that does not exist
+              // or is in use, leaves the port closed and the caption at "Open".
               return;
             }
             comportStartButton.Text = "Close";

@@ -116,7 +116,13 @@ namespace DeviceForm.Tests
           Assert.Equal("Open", Field<Button>("comportStartButton").Text);
           Assert.False(Field<System.Windows.Forms.Timer>("timer1").Enabled);
 
+          // A speed typed into the box leaves no item selected.
           Field<NumericUpDown>("numericUpDown1").Value = 3;
+          Field<ComboBox>("comboBox1").SelectedIndex = -1;
+          Click("comportStartButton_Click");
+          Assert.False(port.IsOpen);
+
+          Field<ComboBox>("comboBox1").SelectedIndex = 3;
           Click("comportStartButton_Click");
           Assert.True(port.IsOpen);
           Assert.Equal("COM3", port.PortName);
