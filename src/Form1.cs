@@ -84,7 +84,8 @@ namespace CSharp_VS2008__USB16Bit_SampleCode
               serialPort1.Write("S" + numericUpDown3.Value + "W0" + Convert.ToString(this.dio0Number, 16));    //S?W0
             }
 
-            // Any reply is discarded so that the next poll does not pick it up as its own answer.
+            // Any reply that has already arrived is discarded; one that comes later is dropped at
+            // the start of the next tick, so that no poll picks it up as its own answer.
             serialPort1.ReadExisting();
 
           }
@@ -613,7 +614,8 @@ namespace CSharp_VS2008__USB16Bit_SampleCode
             return;
           }
           serialPort1.Write("S" + numericUpDown3.Value + "AG0"); //Set S?AG0
-          // The acknowledgement is drained so that it is not taken as part of the next poll reply.
+          // An acknowledgement that has already arrived is drained here, and a later one at the
+          // start of the next tick, so that it is not taken as part of a poll reply.
           serialPort1.ReadExisting();
         }
         //--------------------------------------------------------------
