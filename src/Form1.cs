@@ -63,13 +63,13 @@ namespace CSharp_VS2008__USB16Bit_SampleCode
           {
             // The bit is tested before it is added or removed, so this acts as an XOR toggle. For
             // example, 0x05 with bit 2 gives 0x01, and 0x01 with bit 2 gives 0x05.
-            if ((dio0Number & ((int)1 << portNumber)) == 0)
+            if ((dio0Number & (1 << portNumber)) == 0)
             {
-              dio0Number += ((int)1 << portNumber);
+              dio0Number += (1 << portNumber);
             }
             else
             {
-              dio0Number -= ((int)1 << portNumber);
+              dio0Number -= (1 << portNumber);
             }
 
             // The frame needs two hex digits after the bank digit. Values below 16 produce only
@@ -93,7 +93,7 @@ namespace CSharp_VS2008__USB16Bit_SampleCode
           {
             // On any failure the bit is toggled back, and false tells the caller to leave the
             // button colour unchanged.
-            dio0Number ^= ((int)1 << portNumber);
+            dio0Number ^= (1 << portNumber);
             return false;
           }
 
@@ -227,13 +227,13 @@ namespace CSharp_VS2008__USB16Bit_SampleCode
           // Does the same as Dio0Contral for bank 1, but does not drain the reply afterwards.
           try
           {
-            if ((dio1Number & ((int)1 << portNumber)) == 0)
+            if ((dio1Number & (1 << portNumber)) == 0)
             {
-              dio1Number += ((int)1 << portNumber);
+              dio1Number += (1 << portNumber);
             }
             else
             {
-              dio1Number -= ((int)1 << portNumber);
+              dio1Number -= (1 << portNumber);
             }
 
             // Values below 16 are padded to two hex digits, as for bank 0. For example, 0x0A
@@ -249,7 +249,7 @@ namespace CSharp_VS2008__USB16Bit_SampleCode
           }
           catch
           {
-            dio1Number ^= ((int)1 << portNumber);
+            dio1Number ^= (1 << portNumber);
             return false;
           }
 
