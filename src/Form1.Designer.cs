@@ -709,7 +709,7 @@ namespace CSharp_VS2008__USB16Bit_SampleCode
             this.trackDASet1.Name = "trackDASet1";
             this.trackDASet1.Size = new System.Drawing.Size(257, 45);
             this.trackDASet1.TabIndex = 9;
-            this.trackDASet1.Scroll += new System.EventHandler(this.trackBar2_Scroll);
+            this.trackDASet1.Scroll += new System.EventHandler(this.trackDASet1_Scroll);
             // 
             // TextDASet1
             // 

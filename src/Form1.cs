@@ -808,7 +808,7 @@ namespace CSharp_VS2008__USB16Bit_SampleCode
           serialPort1.ReadExisting();
         }
         //--------------------------------------------------------------
-        private void trackBar2_Scroll(object sender, EventArgs e)
+        private void trackDASet1_Scroll(object sender, EventArgs e)
         {
           // Same encoding as DA0, sent with the "D1" prefix.
           this.TextDASet1.Text = this.correctZero(Convert.ToString(this.trackDASet1.Value, 16));

@@ -214,7 +214,7 @@ namespace DeviceForm.Tests
           Field<TrackBar>("trackDASet0").Value = 0xff;
           Click("trackDASet0_Scroll");
           Field<TrackBar>("trackDASet1").Value = 0xabcd;
-          Click("trackBar2_Scroll");
+          Click("trackDASet1_Scroll");
 
           Assert.Equal("00ff", Field<Label>("TextDASet0").Text);
           Assert.Equal("abcd", Field<Label>("TextDASet1").Text);
@@ -295,7 +295,7 @@ namespace DeviceForm.Tests
           Click("timer1_Tick");
           Field<RadioButton>("radioAD3").Checked = true;
           Field<RadioButton>("RadioDASet13").Checked = true;
-          Click("trackBar2_Scroll");
+          Click("trackDASet1_Scroll");
 
           Assert.Equal(new[] { "S12W001", "S12R1", "S12AR", "S12AG3", "S12DG13", "S12D10000" }, Sent(6));
         }
