@@ -35,7 +35,7 @@ namespace CSharp_VS2008__USB16Bit_SampleCode
             this.numericUpDown3 = new System.Windows.Forms.NumericUpDown();
             this.label3 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
-            this.textAD0 = new System.Windows.Forms.Label();
+            this.labelCOM = new System.Windows.Forms.Label();
             this.groupDASet = new System.Windows.Forms.GroupBox();
             this.trackDASet0 = new System.Windows.Forms.TrackBar();
             this.TextDASet0 = new System.Windows.Forms.Label();
@@ -124,7 +124,7 @@ namespace CSharp_VS2008__USB16Bit_SampleCode
             this.GroupCOMPort.Controls.Add(this.numericUpDown3);
             this.GroupCOMPort.Controls.Add(this.label3);
             this.GroupCOMPort.Controls.Add(this.label2);
-            this.GroupCOMPort.Controls.Add(this.textAD0);
+            this.GroupCOMPort.Controls.Add(this.labelCOM);
             this.GroupCOMPort.Location = new System.Drawing.Point(12, 12);
             this.GroupCOMPort.Name = "GroupCOMPort";
             this.GroupCOMPort.Size = new System.Drawing.Size(600, 81);
@@ -192,15 +192,15 @@ namespace CSharp_VS2008__USB16Bit_SampleCode
             this.label2.TabIndex = 2;
             this.label2.Text = "bps";
             // 
-            // textAD0
+            // labelCOM
             // 
-            this.textAD0.AutoSize = true;
-            this.textAD0.Font = new System.Drawing.Font("PMingLiU", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(136)));
-            this.textAD0.Location = new System.Drawing.Point(15, 30);
-            this.textAD0.Name = "textAD0";
-            this.textAD0.Size = new System.Drawing.Size(58, 21);
-            this.textAD0.TabIndex = 0;
-            this.textAD0.Text = "COM";
+            this.labelCOM.AutoSize = true;
+            this.labelCOM.Font = new System.Drawing.Font("PMingLiU", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(136)));
+            this.labelCOM.Location = new System.Drawing.Point(15, 30);
+            this.labelCOM.Name = "labelCOM";
+            this.labelCOM.Size = new System.Drawing.Size(58, 21);
+            this.labelCOM.TabIndex = 0;
+            this.labelCOM.Text = "COM";
             // 
             // groupDASet
             // 
@@ -1006,7 +1006,7 @@ namespace CSharp_VS2008__USB16Bit_SampleCode
         private System.Windows.Forms.GroupBox groupADSet;
 
         private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label textAD0;
+        private System.Windows.Forms.Label labelCOM;
 
         private System.Windows.Forms.NumericUpDown numericUpDown3;
         private System.Windows.Forms.Label label3;
